@@ -8,7 +8,7 @@ namespace Fireball_PathBuilder
         public static List<Vector3> MakePath(Vector3 source, Vector3 destination, string parameters, int frames)
         {
             frames = 60;
-            float[] res=new float[frames];
+            float[] heights=new float[frames];
             float val = 0;
             // Null or empty settings give a first rise of 0.25; other text is parsed as a float
             // and throws if malformed.
@@ -19,19 +19,19 @@ namespace Fireball_PathBuilder
                 // Each rise is 90% of the last, so the peak nears ten times the first step: 0.25
                 // gives about 2.4.
                 incr *= 0.9f;
-                res[i] = val;
+                heights[i] = val;
                 // Filling both ends at once makes the descent mirror the ascent.
-                res[frames - i-1] = val;
+                heights[frames - i-1] = val;
             }
-            var arr = new List<Vector3>();
+            var path = new List<Vector3>();
             var spread = (destination - source) / frames;
             for(int i=0;i<frames;i++)
             {
-                var it = source + i * spread;
-                it.y += res[i];
-                arr.Add(it);
+                var point = source + i * spread;
+                point.y += heights[i];
+                path.Add(point);
             }
-            return arr;
+            return path;
         }
     }
 }
