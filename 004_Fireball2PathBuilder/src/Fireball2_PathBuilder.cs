@@ -25,7 +25,7 @@ namespace Fireball2_PathBuilder {
             var stepVector = (destination - source) / frames;
             for (var i = 0; i < frames; i++)
             {
-                var newPos = source + (float)i * stepVector;
+                var newPos = source + i * stepVector;
                 newPos.y += arr[i];
                 path.Add(newPos);
             }
